@@ -21,7 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripped.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve on each method is still needed, because a preserved class does not by itself
