@@ -1,8 +1,8 @@
 // A stand-in for the Unity engine, which no package registry serves. It holds only what src/
 // takes from the engine: UnityEngine.Object with its comparison operators and its truth test, the
 // Preserve attribute, and the engine namespaces that src/ opens without taking anything from them.
-// It leaves out everything else, the native object behind each Object among it: the engine's
-// destroyed objects are not modelled, so an Object is null only when its reference is.
+// Everything else in the engine is left out, the native object behind each Object too: destroyed
+// objects are not modelled, so an Object is null only when its reference is.
 using System;
 
 namespace UnityEngine
